@@ -24,9 +24,10 @@ public static class Program
         var children = new GameObject[4];
         for (int i = 0; i < 4; i++)
             (children[i] = new GameObject()).transform.parent = parent;
-        children[0].AddComponent<Shipping>().howLong = days;
+        var shipping = children[0].AddComponent<Shipping>();
+        shipping.howLong = days;
         var label = children[3].AddComponent<Text>();
-        typeof(Shipping).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(children[0].GetComponent<Shipping>(), null);
+        typeof(Shipping).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(shipping, null);
         return label;
     }
 }
